@@ -303,9 +303,7 @@ namespace sleepPc
                 }
                 else if (rbStandby.Checked)
                 {
-                    // Unlike the other branches, this concatenation has no space between the
-                    // prefix and the date.
-                    lblActiune.Text = StandbyLa + StatusDOprire;
+                    lblActiune.Text = StandbyLa + " " + StatusDOprire;
                 }
                 else if (rbRestart.Checked)
                 {
