@@ -645,6 +645,7 @@ namespace sleepPc
             this.lblInfo.Text = "Info";
             this.lblInfo.UseStyleColors = true;
             this.lblInfo.WrapToLine = true;
+            this.lblInfo.Click += new System.EventHandler(this.lblInfo_Click);
             // 
             // timer
             // 
@@ -808,6 +809,7 @@ namespace sleepPc
             this.btnAjutor.VerticalScrollbarBarColor = false;
             this.btnAjutor.VerticalScrollbarHighlightOnWheel = false;
             this.btnAjutor.VerticalScrollbarSize = 0;
+            this.btnAjutor.Click += new System.EventHandler(this.btnAjutor_Click);
             // 
             // btnInfo
             // 

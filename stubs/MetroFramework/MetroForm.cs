@@ -13,6 +13,7 @@ namespace MetroFramework.Forms
     {
         private readonly Font titleFont = new Font("Segoe UI", 22f, FontStyle.Regular, GraphicsUnit.Pixel);
         private bool resizable = true;
+        private FormWindowState hiddenState;
 
         public MetroForm()
         {
@@ -42,6 +43,35 @@ namespace MetroFramework.Forms
                 resizable = value;
                 MinimumSize = MaximumSize = value ? Size.Empty : Size;
             }
+        }
+
+        /// <summary>
+        /// As on Windows: a form hidden while minimized still reads Minimized, and a new state set
+        /// while it is hidden resizes it. Mono alone reads Normal once the window is hidden, and
+        /// raises no resize for it.
+        /// </summary>
+        public new FormWindowState WindowState
+        {
+            get { return Visible ? base.WindowState : hiddenState; }
+            set
+            {
+                bool hiddenChange = !Visible && value != hiddenState;
+                hiddenState = value;
+                base.WindowState = value;
+                if (hiddenChange)
+                {
+                    OnResize(EventArgs.Empty);
+                }
+            }
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            if (Visible)
+            {
+                hiddenState = base.WindowState;
+            }
+            base.OnResize(e);
         }
 
         /// <summary>The colour of the given style, or of the style manager's while that is Default.</summary>
