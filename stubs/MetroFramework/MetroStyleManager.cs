@@ -85,15 +85,18 @@ namespace MetroFramework.Components
             Color text = metro != null && metro.UseStyleColors ? ColorOf(style) : fore;
             Color[] last;
             bool known = given.TryGetValue(control, out last);
+            if (!known)
+            {
+                last = given[control] = new Color[2];
+            }
             if ((panel == null || !panel.UseCustomBackColor) && (!known || control.BackColor == last[0]))
             {
-                control.BackColor = back;
+                control.BackColor = last[0] = back;
             }
             if (!known || control.ForeColor == last[1])
             {
-                control.ForeColor = text;
+                control.ForeColor = last[1] = text;
             }
-            given[control] = new[] { control.BackColor, control.ForeColor };
             foreach (Control child in control.Controls)
             {
                 Restyle(child, back, fore);

@@ -89,6 +89,7 @@ namespace PcTimer.Tests
                 Assert.Equal(MetroThemeStyle.Dark, manager.Theme);
                 Assert.Equal(MetroColorStyle.Orange, manager.Style);
                 Assert.Equal(Color.FromArgb(17, 17, 17), driver.Form.BackColor);
+                Assert.Equal(Color.Green, driver.Get<Button>("btnAplica").BackColor);
                 string saved = File.ReadAllText(Directory.GetFiles(Driver.Home, "user.config", SearchOption.AllDirectories)[0]);
                 Assert.Contains("<value>Dark</value>", saved);
                 Assert.Contains("<value>Orange</value>", saved);
@@ -109,6 +110,8 @@ namespace PcTimer.Tests
             {
                 driver.Press("btnSetari");
                 driver.Get<TabControl>("metroTabControl1").SelectedIndex = 1;
+                Driver.Pump(200);
+                Assert.True(driver.Get<TabPage>("btnLimba").ClientRectangle.Contains(driver.Get<Control>("btnRomana").Bounds));
                 driver.Press("btnRomana");
                 Assert.Equal("Oprire PC", driver.Form.Text);
                 Assert.Equal("&Pornește", driver.Get<Button>("btnAplica").Text);
