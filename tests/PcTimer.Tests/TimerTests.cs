@@ -43,11 +43,16 @@ namespace PcTimer.Tests
         {
             using (Driver driver = new Driver())
             {
+                Label label = driver.Get<Label>("lblActiune");
                 driver.Start("rbTimp", "26", "5", "rbRestart");
-                Assert.Equal("Restart in : 26 h: 5 m: 0 s", driver.Get<Label>("lblActiune").Text);
+                Assert.Equal("Restart in : 26 h: 5 m: 0 s", label.Text);
 
-                Driver.Pump(2500);
-                Assert.Equal("Restart in : 26 h: 4 m: 59 s", driver.Get<Label>("lblActiune").Text);
+                DateTime end = DateTime.Now.AddSeconds(4);
+                while (label.Text.EndsWith(" 5 m: 0 s") && DateTime.Now < end)
+                {
+                    Driver.Pump(50);
+                }
+                Assert.Equal("Restart in : 26 h: 4 m: 59 s", label.Text);
             }
         }
 

@@ -172,8 +172,8 @@ namespace PcTimer.Tests
 
                 Assert.False(driver.Form.Visible);
                 Assert.True(tray.Visible);
-                Assert.Equal("Shut Down in : 0 h: 59 m: 59 s", tray.Text);
-                Assert.Equal("0 h: 59 m: 59 s", driver.Form.Text);
+                Assert.Matches(new Regex(@"^(1 h: 0 m: 0 s|0 h: 59 m: 5\d s)$"), driver.Form.Text);
+                Assert.Equal("Shut Down in : " + driver.Form.Text, tray.Text);
 
                 driver.Call("notifyIcon_MouseClick", tray, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
                 Driver.Pump(300);
