@@ -47,7 +47,12 @@ namespace PcTimer.Tests
 
         public T Get<T>(string name)
         {
-            return (T)typeof(MetroFormPcTimer).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
+            return Field<T>(Form, name);
+        }
+
+        public static T Field<T>(MetroFormPcTimer form, string name)
+        {
+            return (T)typeof(MetroFormPcTimer).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
         public void Call(string method, params object[] arguments)

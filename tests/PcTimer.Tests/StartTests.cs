@@ -24,11 +24,6 @@ namespace PcTimer.Tests
             typeof(MetroFormPcTimer).Assembly.GetType("sleepPc.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
         }
 
-        private static T Field<T>(MetroFormPcTimer form, string name)
-        {
-            return (T)typeof(MetroFormPcTimer).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         [Fact]
         public void StartOpensTheEnglishWindowWithTheClockTicking()
         {
@@ -38,14 +33,14 @@ namespace PcTimer.Tests
             RunProgram(form =>
             {
                 title = form.Text;
-                first = Field<Label>(form, "lblCeas").Text;
-                time = Field<RadioButton>(form, "rbTimp").Checked;
-                hours = Field<TextBox>(form, "txtOre").Text;
-                minutes = Field<TextBox>(form, "txtMinute").Text;
-                start = Field<Button>(form, "btnAplica").Text;
-                color = Field<Button>(form, "btnAplica").BackColor;
+                first = Driver.Field<Label>(form, "lblCeas").Text;
+                time = Driver.Field<RadioButton>(form, "rbTimp").Checked;
+                hours = Driver.Field<TextBox>(form, "txtOre").Text;
+                minutes = Driver.Field<TextBox>(form, "txtMinute").Text;
+                start = Driver.Field<Button>(form, "btnAplica").Text;
+                color = Driver.Field<Button>(form, "btnAplica").BackColor;
                 Driver.Pump(1100);
-                later = Field<Label>(form, "lblCeas").Text;
+                later = Driver.Field<Label>(form, "lblCeas").Text;
                 form.Close();
             });
 
@@ -66,7 +61,7 @@ namespace PcTimer.Tests
             RunProgram(form =>
             {
                 closed = form;
-                Field<Button>(form, "btnInchide").PerformClick();
+                Driver.Field<Button>(form, "btnInchide").PerformClick();
             });
 
             Assert.True(closed.IsDisposed);
