@@ -199,12 +199,12 @@ namespace sleepPc
         }
 
         /// <summary>
-        /// Ticks every 500 ms. The beep window is measured against the picker's current value, but
-        /// firing compares against dataOprire, which was captured when Start was pressed.
+        /// Ticks every 500 ms. The beep window and the firing both compare against dataOprire, which
+        /// was captured when Start was pressed.
         /// </summary>
         private void timerData_Tick(object sender, EventArgs e)
         {
-            TimeSpan ts = dtpData.Value - DateTime.Now;
+            TimeSpan ts = dataOprire - DateTime.Now;
             double seconds = ts.TotalSeconds;
 
             if (seconds <= 15 && cbSunet.Checked)
