@@ -270,7 +270,7 @@ namespace sleepPc
             this.txtOre.UseStyleColors = true;
             this.txtOre.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
             this.txtOre.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
-            this.txtOre.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTimp_KeyPress);
+            this.txtOre.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtOre_KeyPress);
             // 
             // txtMinute
             // 

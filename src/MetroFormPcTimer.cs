@@ -473,7 +473,7 @@ namespace sleepPc
             }
         }
 
-        private void txtTimp_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtOre_KeyPress(object sender, KeyPressEventArgs e)
         {
             // check for digits or control chars
             e.Handled = !(char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar));

@@ -127,7 +127,7 @@ namespace PcTimer.Tests
         {
             using (Driver driver = new Driver())
             {
-                foreach (string handler in new[] { "txtTimp_KeyPress", "txtMinute_KeyPress" })
+                foreach (string handler in new[] { "txtOre_KeyPress", "txtMinute_KeyPress" })
                 {
                     KeyPressEventArgs letter = new KeyPressEventArgs('a');
                     KeyPressEventArgs digit = new KeyPressEventArgs('7');
