@@ -235,9 +235,9 @@ namespace sleepPc
             {
                 // For example, 3725 seconds gives "1 h: 2 m: 5 s". Hours come from Math.Floor of
                 // TotalHours, so 26 hours shows as "26 h" and is not wrapped into days.
-                TimeSpan t = TimeSpan.FromSeconds(Convert.ToDouble(secunde));
+                TimeSpan t = TimeSpan.FromSeconds(secunde);
 
-                string timerlabel = Convert.ToString(Convert.ToInt64(Math.Floor((t.TotalHours)))) + " h: " + Convert.ToString(Convert.ToInt64(t.Minutes)) + " m: " + Convert.ToString(Convert.ToInt64(t.Seconds) + " s");
+                string timerlabel = Convert.ToString(Convert.ToInt64(Math.Floor(t.TotalHours))) + " h: " + t.Minutes + " m: " + t.Seconds + " s";
 
                 if (rbTimp.Checked)
                 {
