@@ -8,7 +8,7 @@ using Xunit;
 
 namespace PcTimer.Tests
 {
-    /// <summary>Jobs 1 and 15: the program as its Main starts it, inside Main's own message loop.</summary>
+    /// <summary>The program as its Main starts it, inside Main's own message loop.</summary>
     public class StartTests
     {
         private static void RunProgram(Action<MetroFormPcTimer> whileRunning)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace PcTimer.Tests
 {
-    /// <summary>Jobs 2 to 6 and 8: the two timers, their checks, and the actions they end in.</summary>
+    /// <summary>The two timers, their checks, and the actions they end in.</summary>
     public class TimerTests
     {
         private static void AssertStopped(Driver driver)

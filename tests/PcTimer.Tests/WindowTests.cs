@@ -10,7 +10,7 @@ using Xunit;
 
 namespace PcTimer.Tests
 {
-    /// <summary>Jobs 7 and 9 to 14: the toggles, the settings panel and its tabs, and the tray.</summary>
+    /// <summary>The toggles, the settings panel and its tabs, and the tray.</summary>
     public class WindowTests
     {
         [Fact]
